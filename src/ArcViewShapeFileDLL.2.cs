@@ -398,5 +398,39 @@ namespace ArcViewShapeFileDLL
         shpMultiPointM = 28,
         shpMultiPatch = 31
     }
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("1E8E9A33-B15D-4988-A67A-B06BDB66DF13"), global::System.Runtime.InteropServices.CoClass(typeof(global::ArcViewShapeFileDLL.ShapeFilesClass))]
+    public interface ShapeFiles : global::ArcViewShapeFileDLL._ShapeFiles, global::ArcViewShapeFileDLL.__ShapeFiles_Event
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("39C9838D-6CFD-4A97-85C0-88250075FAE0"), global::System.Runtime.InteropServices.CoClass(typeof(global::ArcViewShapeFileDLL.VerticeClass))]
+    public interface Vertice : global::ArcViewShapeFileDLL._Vertice
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("AD68B1EF-D7A2-4FF6-895E-AEEB6D400524"), global::System.Runtime.InteropServices.CoClass(typeof(global::ArcViewShapeFileDLL.VerticesClass))]
+    public interface Vertices : global::ArcViewShapeFileDLL._Vertices, global::ArcViewShapeFileDLL.__Vertices_Event
+    {
+    }
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::ArcViewShapeFileDLL.__ShapeFiles), typeof(global::ArcViewShapeFileDLL.__ShapeFiles_EventProvider)), global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface __ShapeFiles_Event
+    {
+        void add_ShapeCreated(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeCreatedEventHandler handler);
+        void add_ShapeDeleted(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeDeletedEventHandler handler);
+        void add_ShapeModified(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeModifiedEventHandler handler);
+        void add_ShapeOpened(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeOpenedEventHandler handler);
+        void add_ShapePacked(global::ArcViewShapeFileDLL.__ShapeFiles_ShapePackedEventHandler handler);
+        void remove_ShapeCreated(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeCreatedEventHandler handler);
+        void remove_ShapeDeleted(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeDeletedEventHandler handler);
+        void remove_ShapeModified(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeModifiedEventHandler handler);
+        void remove_ShapeOpened(global::ArcViewShapeFileDLL.__ShapeFiles_ShapeOpenedEventHandler handler);
+        void remove_ShapePacked(global::ArcViewShapeFileDLL.__ShapeFiles_ShapePackedEventHandler handler);
+    }
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::ArcViewShapeFileDLL.__Vertices), typeof(global::ArcViewShapeFileDLL.__Vertices_EventProvider)), global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface __Vertices_Event
+    {
+        void add_VerticeAdded(global::ArcViewShapeFileDLL.__Vertices_VerticeAddedEventHandler handler);
+        void add_VerticeRead(global::ArcViewShapeFileDLL.__Vertices_VerticeReadEventHandler handler);
+        void remove_VerticeAdded(global::ArcViewShapeFileDLL.__Vertices_VerticeAddedEventHandler handler);
+        void remove_VerticeRead(global::ArcViewShapeFileDLL.__Vertices_VerticeReadEventHandler handler);
+    }
 }
 ;

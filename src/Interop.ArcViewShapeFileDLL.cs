@@ -237,6 +237,36 @@ namespace ArcViewShapeFileDLL
         [System.Runtime.InteropServices.DispIdAttribute(1610809436)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CloseShape();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ShapeCreated(ArcViewShapeFileDLL.__ShapeFiles_ShapeCreatedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ShapeDeleted(ArcViewShapeFileDLL.__ShapeFiles_ShapeDeletedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ShapeModified(ArcViewShapeFileDLL.__ShapeFiles_ShapeModifiedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ShapeOpened(ArcViewShapeFileDLL.__ShapeFiles_ShapeOpenedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ShapePacked(ArcViewShapeFileDLL.__ShapeFiles_ShapePackedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ShapeCreated(ArcViewShapeFileDLL.__ShapeFiles_ShapeCreatedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ShapeDeleted(ArcViewShapeFileDLL.__ShapeFiles_ShapeDeletedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ShapeModified(ArcViewShapeFileDLL.__ShapeFiles_ShapeModifiedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ShapeOpened(ArcViewShapeFileDLL.__ShapeFiles_ShapeOpenedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ShapePacked(ArcViewShapeFileDLL.__ShapeFiles_ShapePackedEventHandler handler);
     }
     
     /// <summary>
@@ -346,6 +376,18 @@ namespace ArcViewShapeFileDLL
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object AddVertice([System.Runtime.InteropServices.InAttribute()] double X_Cord, [System.Runtime.InteropServices.InAttribute()] double Y_Cord, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] int PartNo, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Measure, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Z_Cord, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] ArcViewShapeFileDLL.crpPartType PartType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object InsertAfter);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_VerticeAdded(ArcViewShapeFileDLL.__Vertices_VerticeAddedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_VerticeRead(ArcViewShapeFileDLL.__Vertices_VerticeReadEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_VerticeAdded(ArcViewShapeFileDLL.__Vertices_VerticeAddedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_VerticeRead(ArcViewShapeFileDLL.__Vertices_VerticeReadEventHandler handler);
     }
     
     /// <summary>
@@ -521,5 +563,33 @@ namespace ArcViewShapeFileDLL
         [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear();
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("23F6A64B-3ADF-4FF6-A93A-B15FD7FBB6CB")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ArcViewShapeFileDLL.PartClass))]
+    public interface Part : _Part
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("08CC6664-A47F-4806-87B2-CD9A9437E0C2")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ArcViewShapeFileDLL.PartsClass))]
+    public interface Parts : _Parts
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F773BB94-2B15-4175-ADDD-B38B9511F64B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ArcViewShapeFileDLL.ShapeFieldClass))]
+    public interface ShapeField : _ShapeField
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("65B8409E-C0AA-4DB3-B224-872F9FCD26BB")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ArcViewShapeFileDLL.ShapeFieldsClass))]
+    public interface ShapeFields : _ShapeFields
+    {
     }
 }
