@@ -92,6 +92,24 @@ namespace ArcViewShapeFileDLL.Stub
             this.items.Add((vertice, part));
         }
 
+        /// <summary>Makes the part's vertices run the other way, in the places they hold.</summary>
+        internal void Reverse(Part part)
+        {
+            List<int> places = Enumerable.Range(0, this.items.Count).Where(i => this.items[i].Part == part).ToList();
+            var reversed = places.Select(i => this.items[i]).Reverse().ToList();
+            for (int i = 0; i < places.Count; i++)
+            {
+                this.items[places[i]] = reversed[i];
+            }
+        }
+
+        /// <summary>Removes the part and its vertices.</summary>
+        internal void Remove(Part part)
+        {
+            this.items.RemoveAll(item => item.Part == part);
+            this.parts.Remove(part);
+        }
+
         /// <summary>The vertices of one part, in order.</summary>
         internal List<ArcViewShapeFileDLL.Vertice> Of(Part part) => this.items.Where(item => item.Part == part).Select(item => item.Vertice).ToList();
     }
