@@ -7,18 +7,19 @@ using ArcViewShapeFileDLL;
 using Xunit;
 using Stub = ArcViewShapeFileDLL.Stub;
 
-public class ShapeFilesTests : IDisposable
+/// <summary>A temporary folder and a stand-in ShapeFiles, with the polygon file that the tests share.</summary>
+public abstract class ShapeFileTestBase : IDisposable
 {
     private readonly string folder = Directory.CreateTempSubdirectory().FullName;
-    private readonly Stub.ShapeFiles stub = new Stub.ShapeFiles();
+    protected readonly Stub.ShapeFiles stub = new Stub.ShapeFiles();
 
     public void Dispose() => Directory.Delete(this.folder, true);
 
-    private ShapeFiles Shapes => this.stub;
+    protected ShapeFiles Shapes => this.stub;
 
-    private string PathOf(string name) => Path.Combine(this.folder, name + ".shp");
+    protected string PathOf(string name) => Path.Combine(this.folder, name + ".shp");
 
-    private static void Square(Vertices vertices, double low, double high, int part)
+    protected static void Square(Vertices vertices, double low, double high, int part)
     {
         foreach (var (x, y) in new[] { (low, low), (low, high), (high, high), (high, low), (low, low) })
         {
@@ -26,12 +27,12 @@ public class ShapeFilesTests : IDisposable
         }
     }
 
-    private static void Set(ShapeField field, object value) => field.set_Value(ref value);
+    protected static void Set(ShapeField field, object value) => field.set_Value(ref value);
 
-    private ShapeField Field(string name) => this.stub.ShapeFields.Cast<ShapeField>().Single(f => f.get_FieldName() == name);
+    protected ShapeField Field(string name) => this.stub.ShapeFields.Cast<ShapeField>().Single(f => f.get_FieldName() == name);
 
     /// <summary>A polygon file with NAME and AREA: "one" a square, "two" a square with a hole.</summary>
-    private string NewPolygonFile(string name = "parcels")
+    protected string NewPolygonFile(string name = "parcels")
     {
         string path = this.PathOf(name);
         ShapeField text = this.stub.ShapeFields.CreateField("NAME", eFieldType.shpText, 16);
@@ -52,12 +53,15 @@ public class ShapeFilesTests : IDisposable
         return path;
     }
 
-    private (string, double?, int, int) Current() => (
+    protected (string, double?, int, int) Current() => (
         (string)this.Field("NAME").get_Value(),
         (double?)this.Field("AREA").get_Value(),
         this.stub.Vertices.Cast<Vertice>().Count(),
         this.stub.Parts.Cast<Part>().Count());
+}
 
+public class ShapeFilesTests : ShapeFileTestBase
+{
     [Fact]
     public void CreatedShapesReadBackThroughTheMoves()
     {

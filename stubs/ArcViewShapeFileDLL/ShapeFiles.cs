@@ -466,8 +466,6 @@ namespace ArcViewShapeFileDLL.Stub
         {
             switch (geometry)
             {
-                case Polygon polygon:
-                    return new[] { polygon.Shell }.Concat(polygon.Holes).Select(ring => ring.Coordinates);
                 case Point _:
                 case MultiPoint _:
                     return geometry.IsEmpty ? Enumerable.Empty<Coordinate[]>() : new[] { geometry.Coordinates };
@@ -620,11 +618,19 @@ namespace ArcViewShapeFileDLL.Stub
 
         /// <summary>The current Vertices, part by part; polygon rings are closed.</summary>
         private Coordinate[][] CurrentParts() => this.parts.Items
-            .Select(part => this.vertices.Of(part).Select(v => (Coordinate)new CoordinateZM(v.get_X_Cord(), v.get_Y_Cord(), v.get_Z_Cord(),
-                Variants.Given(v.get_Measure()) ? Convert.ToDouble(v.get_Measure(), CultureInfo.InvariantCulture) : double.NaN)).ToArray())
+            .Select(part => this.vertices.Of(part).Select(this.ToCoordinate).ToArray())
             .Where(ring => ring.Length > 0)
             .Select(ring => this.IsPolygon && !ring[0].Equals2D(ring[ring.Length - 1]) ? ring.Append(ring[0].Copy()).ToArray() : ring)
             .ToArray();
+
+        /// <summary>A vertex as a coordinate; M-only types take one without Z, whose Z the package's point writer takes for M.</summary>
+        private Coordinate ToCoordinate(ArcViewShapeFileDLL.Vertice vertice)
+        {
+            object measure = vertice.get_Measure();
+            double m = Variants.Given(measure) ? Convert.ToDouble(measure, CultureInfo.InvariantCulture) : double.NaN;
+            return (int)this.shapeType > 20 ? new CoordinateM(vertice.get_X_Cord(), vertice.get_Y_Cord(), m)
+                : (Coordinate)new CoordinateZM(vertice.get_X_Cord(), vertice.get_Y_Cord(), vertice.get_Z_Cord(), m);
+        }
 
         private object[] CurrentValues() => this.fileFields
             .Select(definition => ToValue(definition, this.fields.Items.FirstOrDefault(field => Same(field.SourceName, definition.Name))?.get_Value()))
@@ -683,10 +689,11 @@ namespace ArcViewShapeFileDLL.Stub
             this.language = (eLanguage)dbf[29];
             var options = new ShapefileReaderOptions
             {
-                GeometryBuilderMode = GeometryBuilderMode.Strict,
+                GeometryBuilderMode = GeometryBuilderMode.IgnoreInvalidShapes,
                 Encoding = this.internationalData ? null : DefaultEncoding,
             };
-            using (ShapefileReader reader = Shapefile.OpenRead(new MemoryStream(this.Load(".shp")), new MemoryStream(dbf), options))
+            byte[] shp = this.Load(".shp");
+            using (ShapefileReader reader = Shapefile.OpenRead(new MemoryStream(shp), new MemoryStream(dbf), options))
             {
                 this.shapeType = (eShapeType)reader.ShapeType;
                 this.encoding = reader.Encoding;
@@ -696,6 +703,10 @@ namespace ArcViewShapeFileDLL.Stub
                 {
                     this.records.Add(new Record(Flatten(reader.Geometry).ToArray(), reader.Fields.GetValues().ToArray()) { Deleted = deleted });
                 }
+            }
+            if (this.IsPolygon)
+            {
+                this.ReadRings(shp);
             }
         }
 
@@ -744,31 +755,93 @@ namespace ArcViewShapeFileDLL.Stub
         /// </summary>
         private void KeepRingDirections(byte[] shp)
         {
+            this.EachPolygonRecord(shp, (record, layout) =>
+            {
+                for (int k = 0; k < record.Parts.Length; k++)
+                {
+                    if (Area(record.Parts[k]) > 0)
+                    {
+                        int first = layout.First(k), count = record.Parts[k].Length;
+                        Reverse(shp, layout.XY + (16 * first), 16, count);
+                        if (layout.Z > 0)
+                        {
+                            Reverse(shp, layout.Z + (8 * first), 8, count);
+                        }
+                        if (layout.M > 0)
+                        {
+                            Reverse(shp, layout.M + (8 * first), 8, count);
+                        }
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// The package regroups polygon rings by their direction and rejects rings that break its
+        /// rule: reads each polygon record's rings as they stand in the file.
+        /// </summary>
+        private void ReadRings(byte[] shp)
+        {
+            this.EachPolygonRecord(shp, (record, layout) =>
+            {
+                double At(int offset) => BitConverter.ToDouble(shp, offset);
+                record.Parts = Enumerable.Range(0, layout.Parts).Select(k => Enumerable.Range(layout.First(k), layout.First(k + 1) - layout.First(k))
+                    .Select(i => (Coordinate)new CoordinateZM(At(layout.XY + (16 * i)), At(layout.XY + (16 * i) + 8),
+                        layout.Z > 0 ? At(layout.Z + (8 * i)) : double.NaN,
+                        layout.M > 0 && At(layout.M + (8 * i)) > -1e38 ? At(layout.M + (8 * i)) : double.NaN)).ToArray()).ToArray();
+            });
+        }
+
+        /// <summary>Calls back with each record that has a shape, and where its parts, points, Z and M values stand.</summary>
+        private void EachPolygonRecord(byte[] shp, Action<Record, Layout> action)
+        {
             int position = 100;
             foreach (Record record in this.records)
             {
                 int end = position + 8 + (2 * BinaryPrimitives.ReadInt32BigEndian(shp.AsSpan(position + 4)));
-                int partCount = record.Parts.Length, pointCount = record.Parts.Sum(ring => ring.Length);
-                int xy = position + 52 + (4 * partCount);
-                int z = xy + (16 * pointCount) + 16;
-                int m = this.shapeType == eShapeType.shpPolygonZ ? z + (8 * pointCount) + 16 : z;
-                for (int k = 0, first = 0; k < partCount; first += record.Parts[k].Length, k++)
+                if (BitConverter.ToInt32(shp, position + 8) != 0)
                 {
-                    if (Area(record.Parts[k]) > 0)
-                    {
-                        Reverse(shp, xy + (16 * first), 16, record.Parts[k].Length);
-                        if (this.shapeType == eShapeType.shpPolygonZ)
-                        {
-                            Reverse(shp, z + (8 * first), 8, record.Parts[k].Length);
-                        }
-                        if (m + (8 * pointCount) <= end && this.shapeType != eShapeType.shpPolygon)
-                        {
-                            Reverse(shp, m + (8 * first), 8, record.Parts[k].Length);
-                        }
-                    }
+                    action(record, new Layout(shp, position, end, this.shapeType));
+                }
+                else
+                {
+                    record.Parts = new Coordinate[0][];
                 }
                 position = end;
             }
+        }
+
+        /// <summary>The offsets of a polygon record's parts, points, Z and M values (0 where it has none).</summary>
+        private sealed class Layout
+        {
+            private readonly byte[] shp;
+            private readonly int position;
+
+            internal Layout(byte[] shp, int position, int end, eShapeType type)
+            {
+                this.shp = shp;
+                this.position = position;
+                this.Parts = BitConverter.ToInt32(shp, position + 44);
+                this.Points = BitConverter.ToInt32(shp, position + 48);
+                this.XY = position + 52 + (4 * this.Parts);
+                int afterXY = this.XY + (16 * this.Points) + 16;
+                this.Z = type == eShapeType.shpPolygonZ ? afterXY : 0;
+                int m = type == eShapeType.shpPolygonZ ? afterXY + (8 * this.Points) + 16 : afterXY;
+                this.M = type != eShapeType.shpPolygon && m + (8 * this.Points) <= end ? m : 0;
+            }
+
+            internal int Parts { get; }
+
+            internal int Points { get; }
+
+            internal int XY { get; }
+
+            internal int Z { get; }
+
+            internal int M { get; }
+
+            /// <summary>The number of part k's first point; for k = Parts, the number of points.</summary>
+            internal int First(int k) => k < this.Parts ? BitConverter.ToInt32(this.shp, this.position + 52 + (4 * k)) : this.Points;
         }
 
         private sealed class Record
