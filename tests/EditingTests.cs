@@ -37,15 +37,15 @@ public class EditingTests : ShapeFileTestBase
     public void ModifyShapeWritesTheRecordAndNamesWhatChanged()
     {
         this.Shapes.MoveTo(1);
+        Set(this.Field("AREA"), 99.5);
+        this.Shapes.ModifyShape();
         foreach (var (x, y) in new[] { (2.0, 2.0), (4, 2), (3, 4) })
         {
             this.stub.Vertices.AddVertice(x, y, 1);
         }
         Set(this.Field("NAME"), "first");
         this.Shapes.ModifyShape();
-        Set(this.Field("AREA"), 99.5);
-        this.Shapes.ModifyShape();
-        Assert.Equal(new[] { "modified 1 Shape,NAME", "modified 1 AREA" }, this.events);
+        Assert.Equal(new[] { "modified 1 AREA", "modified 1 Shape,NAME" }, this.events);
 
         Stub.ShapeFiles reader = this.Reopen();
         Assert.Equal(("first", 9), (Name(reader), reader.Vertices.Cast<Vertice>().Count()));

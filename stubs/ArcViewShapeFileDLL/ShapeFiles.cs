@@ -68,29 +68,28 @@ namespace ArcViewShapeFileDLL.Stub
         {
             this.CloseShape();
             string name = Path.ChangeExtension(ShapeFileName, null);
-            bool create = OpenMethod == eNew.shpCreate;
+            bool create = OpenMethod == eNew.shpCreate, exists = File.Exists(name + ".shp");
+            if (create && ShapeType == eShapeType.shpNull)
+            {
+                throw new COMException("A new shapefile needs a shape type other than shpNull.");
+            }
+            if (create && exists && !this.createEmpty)
+            {
+                throw new COMException($"The shapefile {ShapeFileName} already exists.");
+            }
+            if (!create && !exists)
+            {
+                throw new COMException($"The shapefile {ShapeFileName} does not exist.");
+            }
+            this.path = name;
             if (create)
             {
-                if (ShapeType == eShapeType.shpNull)
-                {
-                    throw new COMException("A new shapefile needs a shape type other than shpNull.");
-                }
-                if (File.Exists(name + ".shp") && !this.createEmpty)
-                {
-                    throw new COMException($"The shapefile {ShapeFileName} already exists.");
-                }
-                this.path = name;
                 this.shapeType = ShapeType;
                 this.encoding = DefaultEncoding;
                 this.fileFields = this.fields.Items.Select(Definition).ToList();
                 this.records = new List<Record>();
                 this.Write();
             }
-            else if (!File.Exists(name + ".shp"))
-            {
-                throw new COMException($"The shapefile {ShapeFileName} does not exist.");
-            }
-            this.path = name;
             if (LockFile)
             {
                 this.locks = Extensions.Select(extension => new FileStream(name + extension, FileMode.Open, FileAccess.ReadWrite, FileShare.None)).ToArray();
@@ -98,16 +97,9 @@ namespace ArcViewShapeFileDLL.Stub
             this.Read();
             if (!create)
             {
-                this.fields.Clear();
-                foreach (DbfField definition in this.fileFields)
-                {
-                    this.fields.CreateField(definition.Name, FieldType(definition), (short)definition.Length, (short)definition.NumericScale);
-                }
+                this.SetFields(this.fileFields);
             }
-            foreach (ShapeField field in this.fields.Items)
-            {
-                field.SourceName = field.get_FieldName();
-            }
+            this.FieldsAreInTheFile();
             if (this.records.Count > 0)
             {
                 this.MoveTo(1);
@@ -257,11 +249,7 @@ namespace ArcViewShapeFileDLL.Stub
         {
             using (var reader = new DbfReader(Path.ChangeExtension(ShapeFileName, ".dbf"), DefaultEncoding))
             {
-                this.fields.Clear();
-                foreach (DbfField definition in reader.Fields)
-                {
-                    this.fields.CreateField(definition.Name, FieldType(definition), (short)definition.Length, (short)definition.NumericScale);
-                }
+                this.SetFields(reader.Fields);
             }
         }
 
@@ -277,10 +265,7 @@ namespace ArcViewShapeFileDLL.Stub
             {
                 record.Values = record.Values.Concat(new object[added.Count]).ToArray();
             }
-            foreach (ShapeField field in this.fields.Items)
-            {
-                field.SourceName = field.get_FieldName();
-            }
+            this.FieldsAreInTheFile();
             this.Write();
         }
 
@@ -297,10 +282,7 @@ namespace ArcViewShapeFileDLL.Stub
             {
                 this.records[i].Values = values[i];
             }
-            foreach (ShapeField field in this.fields.Items)
-            {
-                field.SourceName = field.get_FieldName();
-            }
+            this.FieldsAreInTheFile();
             this.Write();
         }
 
@@ -557,6 +539,24 @@ namespace ArcViewShapeFileDLL.Stub
             }
         }
 
+        private void SetFields(IEnumerable<DbfField> definitions)
+        {
+            this.fields.Clear();
+            foreach (DbfField definition in definitions)
+            {
+                this.fields.CreateField(definition.Name, FieldType(definition), (short)definition.Length, (short)definition.NumericScale);
+            }
+        }
+
+        /// <summary>Records that each field of ShapeFields now stands in the file under its name.</summary>
+        private void FieldsAreInTheFile()
+        {
+            foreach (ShapeField field in this.fields.Items)
+            {
+                field.SourceName = field.get_FieldName();
+            }
+        }
+
         private void EnsureOpen()
         {
             if (this.path == null)
@@ -623,13 +623,17 @@ namespace ArcViewShapeFileDLL.Stub
             .Select(ring => this.IsPolygon && !ring[0].Equals2D(ring[ring.Length - 1]) ? ring.Append(ring[0].Copy()).ToArray() : ring)
             .ToArray();
 
-        /// <summary>A vertex as a coordinate; M-only types take one without Z, whose Z the package's point writer takes for M.</summary>
+        /// <summary>
+        /// A vertex as a coordinate with the ordinates that the file's type stores (M-only types
+        /// take one without Z, whose Z the package's point writer would take for M).
+        /// </summary>
         private Coordinate ToCoordinate(ArcViewShapeFileDLL.Vertice vertice)
         {
             object measure = vertice.get_Measure();
             double m = Variants.Given(measure) ? Convert.ToDouble(measure, CultureInfo.InvariantCulture) : double.NaN;
             return (int)this.shapeType > 20 ? new CoordinateM(vertice.get_X_Cord(), vertice.get_Y_Cord(), m)
-                : (Coordinate)new CoordinateZM(vertice.get_X_Cord(), vertice.get_Y_Cord(), vertice.get_Z_Cord(), m);
+                : (int)this.shapeType > 10 ? new CoordinateZM(vertice.get_X_Cord(), vertice.get_Y_Cord(), vertice.get_Z_Cord(), m)
+                : new Coordinate(vertice.get_X_Cord(), vertice.get_Y_Cord());
         }
 
         private object[] CurrentValues() => this.fileFields
