@@ -807,10 +807,6 @@ namespace ArcViewShapeFileDLL.Stub
                 {
                     action(record, new Layout(shp, position, end, this.shapeType));
                 }
-                else
-                {
-                    record.Parts = new Coordinate[0][];
-                }
                 position = end;
             }
         }
