@@ -46,7 +46,7 @@ namespace ArcViewShapeFileDLL.Stub
         private List<DbfField> fileFields;
         private List<Record> records;
         private int current;
-        private (int Field, string Operator, object Value)? query;
+        private (int Field, string Operator, string Value)? query;
 
         static ShapeFiles()
         {
@@ -598,7 +598,7 @@ namespace ArcViewShapeFileDLL.Stub
                 {
                     return false;
                 }
-                int order = value is string text ? string.Compare(text, (string)wanted, StringComparison.OrdinalIgnoreCase)
+                int order = value is string text ? string.Compare(text, wanted, StringComparison.OrdinalIgnoreCase)
                     : Convert.ToDouble(value, CultureInfo.InvariantCulture).CompareTo(Convert.ToDouble(wanted, CultureInfo.InvariantCulture));
                 switch (op)
                 {
