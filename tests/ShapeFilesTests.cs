@@ -193,26 +193,39 @@ public class ShapeFilesTests : ShapeFileTestBase
         Assert.Throws<COMException>(() => this.Shapes.MoveFirst());
     }
 
-    [Fact]
-    public void LanguageIsKeptThroughAReopen()
+    private string CreateInternationalFile(eLanguage language, string name, string value)
     {
-        eLanguage language = eLanguage.Codepage_1251_Russian_Windows;
         bool international = true;
         this.Shapes.set_Language(ref language);
         this.Shapes.set_InternationalData(ref international);
-        ShapeField name = this.stub.ShapeFields.CreateField("NAME", eFieldType.shpText, 10);
-        string path = this.PathOf("cyrillic");
+        ShapeField field = this.stub.ShapeFields.CreateField("NAME", eFieldType.shpText, 10);
+        string path = this.PathOf(name);
         this.Shapes.OpenShape(path, eNew.shpCreate, eShapeType.shpPoint);
         this.stub.Vertices.AddVertice(1, 2);
-        Set(name, "Москва");
+        Set(field, value);
         this.Shapes.CreateShape();
+        return path;
+    }
+
+    [Fact]
+    public void LanguageIsKeptThroughAReopen()
+    {
+        string path = this.CreateInternationalFile(eLanguage.Codepage_1251_Russian_Windows, "cyrillic", "Москва");
 
         var reader = new Stub.ShapeFiles();
+        bool international = true;
         reader.set_InternationalData(ref international);
         reader.OpenShape(path, eNew.shpOpen);
         Assert.Equal(eLanguage.Codepage_1251_Russian_Windows, reader.get_Language());
         Assert.Equal("Москва", reader.ShapeFields.Cast<ShapeField>().Single().get_Value());
         Assert.Equal(6, File.ReadAllBytes(Path.ChangeExtension(path, ".dbf")).Skip(32 + 32 + 1 + 1).TakeWhile(b => b != ' ').Count());
+    }
+
+    [Fact]
+    public void AnsiLanguageWritesTextInCodePage1252()
+    {
+        string path = this.CreateInternationalFile(eLanguage.Codepage_1252_Windows_ANSI, "ansi", "Café");
+        Assert.Equal(new byte[] { 0x43, 0x61, 0x66, 0xE9, 0x20 }, File.ReadAllBytes(Path.ChangeExtension(path, ".dbf")).Skip(32 + 32 + 1 + 1).Take(5));
     }
 
     [Fact]

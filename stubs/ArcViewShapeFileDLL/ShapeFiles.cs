@@ -694,7 +694,7 @@ namespace ArcViewShapeFileDLL.Stub
             var options = new ShapefileReaderOptions
             {
                 GeometryBuilderMode = GeometryBuilderMode.IgnoreInvalidShapes,
-                Encoding = this.internationalData ? null : DefaultEncoding,
+                Encoding = this.internationalData && this.language != eLanguage.Codepage_1252_Windows_ANSI && this.language != eLanguage.ANSI ? null : DefaultEncoding,
             };
             byte[] shp = this.Load(".shp");
             using (ShapefileReader reader = Shapefile.OpenRead(new MemoryStream(shp), new MemoryStream(dbf), options))
