@@ -36,6 +36,9 @@ public class EditingTests : ShapeFileTestBase
     [Fact]
     public void ModifyShapeWritesTheRecordAndNamesWhatChanged()
     {
+        this.Shapes.MoveTo(2);
+        Set(this.Field("AREA"), 1e12);
+        Assert.ThrowsAny<ArgumentException>(() => this.Shapes.ModifyShape());
         this.Shapes.MoveTo(1);
         Set(this.Field("AREA"), 99.5);
         this.Shapes.ModifyShape();
@@ -72,6 +75,7 @@ public class EditingTests : ShapeFileTestBase
         this.Shapes.MoveTo(1);
         this.Shapes.DeleteShape();
         this.Shapes.Pack();
+        Assert.Throws<COMException>(() => this.Shapes.ModifyShape());
         Assert.Equal(new[] { "deleted 2", "deleted 1", "packed" }, this.events);
 
         Stub.ShapeFiles reader = this.Reopen();

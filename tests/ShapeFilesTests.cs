@@ -93,6 +93,9 @@ public class ShapeFilesTests : ShapeFileTestBase
         this.Shapes.add_ShapeOpened(file => seen.Add("opened " + Path.GetFileName(file)));
         this.Shapes.add_ShapeCreated(number => seen.Add("created " + number));
         this.NewPolygonFile();
+        Set(this.Field("AREA"), 1e12);
+        Assert.ThrowsAny<ArgumentException>(() => this.Shapes.AddNullShape());
+        Set(this.Field("AREA"), 1.0);
         this.Shapes.AddNullShape();
         Assert.Equal(new[] { "opened parcels.shp", "created 1", "created 2", "created 3" }, seen);
     }
@@ -211,6 +214,8 @@ public class ShapeFilesTests : ShapeFileTestBase
     public void LanguageIsKeptThroughAReopen()
     {
         string path = this.CreateInternationalFile(eLanguage.Codepage_1251_Russian_Windows, "cyrillic", "Москва");
+        this.Shapes.CopyFrom(path, 1);
+        this.Shapes.CopyTo(path, 1);
 
         var reader = new Stub.ShapeFiles();
         bool international = true;
@@ -218,6 +223,7 @@ public class ShapeFilesTests : ShapeFileTestBase
         reader.OpenShape(path, eNew.shpOpen);
         Assert.Equal(eLanguage.Codepage_1251_Russian_Windows, reader.get_Language());
         Assert.Equal("Москва", reader.ShapeFields.Cast<ShapeField>().Single().get_Value());
+        Assert.All(new[] { 2, 3 }, n => { reader.MoveTo(n); Assert.Equal("Москва", reader.ShapeFields.Cast<ShapeField>().Single().get_Value()); });
         Assert.Equal(6, File.ReadAllBytes(Path.ChangeExtension(path, ".dbf")).Skip(32 + 32 + 1 + 1).TakeWhile(b => b != ' ').Count());
     }
 

@@ -148,7 +148,7 @@ namespace ArcViewShapeFileDLL.Stub
         public void CopyTo(string ShapeFileName, int RecordNumber)
         {
             Record record = this.RecordAt(RecordNumber);
-            var target = new ShapeFiles();
+            var target = new ShapeFiles { internationalData = this.internationalData };
             target.OpenShape(ShapeFileName, eNew.shpOpen, eShapeType.shpNull);
             target.Append(new Record(record.Parts, target.ValuesFrom(this.fileFields, record.Values)));
             target.CloseShape();
@@ -157,7 +157,7 @@ namespace ArcViewShapeFileDLL.Stub
         public void CopyFrom(string ShapeFileName, int RecordNumber)
         {
             this.EnsureOpen();
-            var source = new ShapeFiles();
+            var source = new ShapeFiles { internationalData = this.internationalData };
             source.OpenShape(ShapeFileName, eNew.shpOpen, eShapeType.shpNull);
             Record record = source.RecordAt(RecordNumber);
             source.CloseShape();
@@ -301,9 +301,19 @@ namespace ArcViewShapeFileDLL.Stub
                 changes.Add("Shape");
             }
             changes.AddRange(this.fileFields.Where((definition, i) => !Equals(record.Values[i], values[i])).Select(definition => definition.Name));
+            var kept = (record.Parts, record.Values);
             record.Parts = shape;
             record.Values = values;
-            this.Write();
+            try
+            {
+                this.Write();
+            }
+            catch
+            {
+                // A value that the file cannot hold leaves the record as it was, so later writes work.
+                (record.Parts, record.Values) = kept;
+                throw;
+            }
             this.Raise(sink => sink.ShapeModified(this.current, string.Join(",", changes)));
         }
 
@@ -362,12 +372,16 @@ namespace ArcViewShapeFileDLL.Stub
             }
         }
 
-        /// <summary>Removes the deleted records and numbers the rest anew.</summary>
+        /// <summary>
+        /// Removes the deleted records and numbers the rest anew; the current record stays current
+        /// under its new number, and when it was removed there is no current record.
+        /// </summary>
         public void Pack()
         {
             this.EnsureOpen();
+            Record kept = this.records.ElementAtOrDefault(this.current - 1);
             this.records.RemoveAll(record => record.Deleted);
-            this.current = Math.Min(this.current, this.records.Count);
+            this.current = this.records.IndexOf(kept) + 1;
             this.Write();
             this.Raise(sink => sink.ShapePacked());
         }
@@ -575,10 +589,19 @@ namespace ArcViewShapeFileDLL.Stub
             return this.records[number - 1];
         }
 
+        /// <summary>Adds the record and writes the file; a record that the file cannot hold is not kept.</summary>
         private void Append(Record record)
         {
             this.records.Add(record);
-            this.Write();
+            try
+            {
+                this.Write();
+            }
+            catch
+            {
+                this.records.Remove(record);
+                throw;
+            }
         }
 
         /// <summary>Writes the current Vertices and Parts into the current record's shape.</summary>
