@@ -433,4 +433,3 @@ namespace ArcViewShapeFileDLL
         void remove_VerticeRead(global::ArcViewShapeFileDLL.__Vertices_VerticeReadEventHandler handler);
     }
 }
-;

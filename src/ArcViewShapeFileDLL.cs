@@ -20,30 +20,31 @@ namespace ArcViewShapeFileDLL
         /// Called by the COM library through the connection point. With no delegate set on this
         /// sink, the call returns without doing anything.
         /// </summary>
-        public void ShapeCreated(int shapeIndex)
+        public void ShapeCreated(int recordNumber)
         {
             if (this.m_ShapeCreatedDelegate != null)
             {
-                this.m_ShapeCreatedDelegate(shapeIndex);
+                this.m_ShapeCreatedDelegate(recordNumber);
             }
         }
 
-        public void ShapeDeleted(int shapeIndex)
+        public void ShapeDeleted(int recordNumber)
         {
             if (this.m_ShapeDeletedDelegate != null)
             {
-                this.m_ShapeDeletedDelegate(shapeIndex);
+                this.m_ShapeDeletedDelegate(recordNumber);
             }
         }
 
         /// <summary>
-        /// Passes the shape index and the string value exactly as the library supplies them.
+        /// Passes the record number and the change collection string exactly as the library
+        /// supplies them.
         /// </summary>
-        public void ShapeModified(int shapeIndex, string value)
+        public void ShapeModified(int recordNumber, string changeCollection)
         {
             if (this.m_ShapeModifiedDelegate != null)
             {
-                this.m_ShapeModifiedDelegate(shapeIndex, value);
+                this.m_ShapeModifiedDelegate(recordNumber, changeCollection);
             }
         }
 
@@ -424,25 +425,25 @@ namespace ArcViewShapeFileDLL
         public int m_dwCookie;
 
         /// <summary>
-        /// Forwards the library's arguments unchanged, including lpos as an untyped object.
+        /// Forwards the library's arguments unchanged, including InsertAfter as an untyped object.
         /// </summary>
-        public void VerticeAdded(int PointVector, short lPartType, int lPart, object lpos)
+        public void VerticeAdded(int PartNo, short PartType, int VerticeNo, object InsertAfter)
         {
             if (this.m_VerticeAddedDelegate != null)
             {
-                this.m_VerticeAddedDelegate(PointVector, lPartType, lPart, lpos);
+                this.m_VerticeAddedDelegate(PartNo, PartType, VerticeNo, InsertAfter);
             }
         }
 
         /// <summary>
-        /// The vertex is passed by reference, so changes a handler makes to v are handed back to
-        /// the library through this call.
+        /// The vertex is passed by reference, so changes a handler makes to vertice are handed back
+        /// to the library through this call.
         /// </summary>
-        public void VerticeRead(int DBReference, ref Vertice v)
+        public void VerticeRead(int VerticeNumber, ref Vertice vertice)
         {
             if (this.m_VerticeReadDelegate != null)
             {
-                this.m_VerticeReadDelegate(DBReference, ref v);
+                this.m_VerticeReadDelegate(VerticeNumber, ref vertice);
             }
         }
 
