@@ -163,11 +163,11 @@ namespace ArcViewShapeFileDLL
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1610809359)]
         void Clear();
         /// <summary>
-        /// DispId -4 is the standard COM new-enum id, and TypeLibFunc 64 hides the member from
+        /// DispId -4 is the standard COM new-enum id, and TypeLibFunc FHidden hides the member from
         /// browsers. The custom marshaler wraps the returned IEnumVARIANT as a .NET IEnumerator,
         /// and "new" replaces the inherited IEnumerable method with this COM-bound one.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(-4), global::System.Runtime.InteropServices.TypeLibFunc(64)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(-4), global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new global::System.Collections.IEnumerator GetEnumerator();
         /// <summary>
@@ -180,11 +180,11 @@ namespace ArcViewShapeFileDLL
         object AddVertice([global::System.Runtime.InteropServices.In] double X_Cord, [global::System.Runtime.InteropServices.In] double Y_Cord, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] int PartNo, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Measure, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Z_Cord, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] global::ArcViewShapeFileDLL.crpPartType PartType, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object InsertAfter);
     }
     /// <summary>
-    /// This is the event source interface. InterfaceType 2 makes it dispatch-only, and TypeLibType
-    /// 4240 is FHidden | FNonExtensible | FDispatchable. Events are matched by DispId 1 to 5, not
-    /// by name or order, so these ids must not change.
+    /// This is the event source interface. InterfaceIsIDispatch makes it dispatch-only, and
+    /// TypeLibType 4240 is FHidden | FNonExtensible | FDispatchable. Events are matched by DispId 1
+    /// to 5, not by name or order, so these ids must not change.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("F75F3735-730E-44BC-B362-23EA9D552620"), global::System.Runtime.InteropServices.InterfaceType(2), global::System.Runtime.InteropServices.TypeLibType(4240)]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("F75F3735-730E-44BC-B362-23EA9D552620"), global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), global::System.Runtime.InteropServices.TypeLibType(4240)]
     public interface __ShapeFiles
     {
         /// <summary>
@@ -229,7 +229,7 @@ namespace ArcViewShapeFileDLL
     /// This is the dispatch-only event source for the vertex collection. Its events are bound by
     /// DispId 1 and 2.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("5F2C3C46-24F9-48D1-90E3-8976EE3CB4F6"), global::System.Runtime.InteropServices.InterfaceType(2), global::System.Runtime.InteropServices.TypeLibType(4240)]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("5F2C3C46-24F9-48D1-90E3-8976EE3CB4F6"), global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), global::System.Runtime.InteropServices.TypeLibType(4240)]
     public interface __Vertices
     {
         /// <summary>

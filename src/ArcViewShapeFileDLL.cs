@@ -609,7 +609,7 @@ namespace ArcViewShapeFileDLL
     /// A COM class imported from the library's type library. Its members are carried out by the
     /// runtime through COM calls.
     /// </summary>
-    [Guid("FB7FCCA7-CA74-4F8F-B11E-3515374346A7"), ClassInterface((short) 0), ComImport]
+    [Guid("FB7FCCA7-CA74-4F8F-B11E-3515374346A7"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PartClass : _Part, Part
     {
         /// <summary>
@@ -622,19 +622,19 @@ namespace ArcViewShapeFileDLL
         public virtual extern bool get_IsHole();
     }
 
-    [ClassInterface((short) 0), Guid("A96EB829-8C09-40F2-BE8C-E94173D9E793"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("A96EB829-8C09-40F2-BE8C-E94173D9E793"), ComImport]
     public class PartsClass : _Parts, Parts, IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard COM enumerator member. The custom marshaler wraps the returned
         /// IEnumVARIANT so that foreach works on the parts.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }
 
-    [Guid("7B430C54-3943-4403-BA81-8C33054CA6D8"), TypeLibType(2), ComImport, ClassInterface((short) 0)]
+    [Guid("7B430C54-3943-4403-BA81-8C33054CA6D8"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class ShapeFieldClass : _ShapeField, ShapeField
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030005), SpecialName]
@@ -676,7 +676,7 @@ namespace ArcViewShapeFileDLL
         public virtual extern void ModifyField([In, MarshalAs(UnmanagedType.Struct), Optional] object FieldName, [In, Optional] eFieldType FieldType, [MarshalAs(UnmanagedType.Struct), Optional, In] object FieldSize, [Optional, In, MarshalAs(UnmanagedType.Struct)] object FieldDecimal);
     }
 
-    [ComImport, ClassInterface((short) 0), Guid("ACC24746-F7AE-44F8-A0FB-8D529217FE0C")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("ACC24746-F7AE-44F8-A0FB-8D529217FE0C")]
     public class ShapeFieldsClass : _ShapeFields, ShapeFields, IEnumerable
     {
         /// <summary>
@@ -690,7 +690,7 @@ namespace ArcViewShapeFileDLL
         /// DispId -4 is the standard COM enumerator member. The custom marshaler turns the returned
         /// IEnumVARIANT into an IEnumerator for foreach over the fields.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
