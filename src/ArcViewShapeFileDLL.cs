@@ -92,15 +92,13 @@ namespace ArcViewShapeFileDLL
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pcp = null;
             // Interface id of the outgoing event interface that the COM object fires through. It
             // must match the library's type library, or FindConnectionPoint finds no connection
             // point.
-            Guid riid = new Guid(new byte[] { 53, 55, 95, 247, 14, 115, 188, 68, 179, 98, 35, 234, 157, 85, 38, 32 });
+            Guid riid = typeof(__ShapeFiles).GUID;
             // If the library fails to find the connection point, COM interop raises an exception.
             // The list is then not created and the add call fails before any Advise.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pcp);
-            this.m_ConnectionPoint = pcp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -121,14 +119,11 @@ namespace ArcViewShapeFileDLL
                 // A sink carries only the delegate for this event. Its other delegate fields stay
                 // null, so the library's calls for the other events on this sink do nothing.
                 __ShapeFiles_SinkHelper pUnkSink = new __ShapeFiles_SinkHelper();
-                int num = 0;
                 // Every handler gets its own sink and its own Advise cookie, even when it is added
                 // more than once. Each registration is therefore removed separately by a later
-                // remove call.
-                this.m_ConnectionPoint.Advise(pUnkSink, out num);
-                // The cookie is kept on the sink because Unadvise needs it to detach exactly this
-                // registration.
-                pUnkSink.m_dwCookie = num;
+                // remove call. The cookie is kept on the sink because Unadvise needs it to detach
+                // exactly this registration.
+                this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
                 pUnkSink.m_ShapeCreatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pUnkSink);
             }
@@ -148,9 +143,7 @@ namespace ArcViewShapeFileDLL
                     this.Init();
                 }
                 __ShapeFiles_SinkHelper pUnkSink = new __ShapeFiles_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(pUnkSink, out num);
-                pUnkSink.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
                 pUnkSink.m_ShapeDeletedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pUnkSink);
             }
@@ -170,9 +163,7 @@ namespace ArcViewShapeFileDLL
                     this.Init();
                 }
                 __ShapeFiles_SinkHelper pUnkSink = new __ShapeFiles_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(pUnkSink, out num);
-                pUnkSink.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
                 pUnkSink.m_ShapeModifiedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pUnkSink);
             }
@@ -192,9 +183,7 @@ namespace ArcViewShapeFileDLL
                     this.Init();
                 }
                 __ShapeFiles_SinkHelper pUnkSink = new __ShapeFiles_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(pUnkSink, out num);
-                pUnkSink.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
                 pUnkSink.m_ShapeOpenedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pUnkSink);
             }
@@ -214,9 +203,7 @@ namespace ArcViewShapeFileDLL
                     this.Init();
                 }
                 __ShapeFiles_SinkHelper pUnkSink = new __ShapeFiles_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(pUnkSink, out num);
-                pUnkSink.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
                 pUnkSink.m_ShapePackedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pUnkSink);
             }
@@ -467,12 +454,10 @@ namespace ArcViewShapeFileDLL
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pcp = null;
             // Interface id of the vertex event interface. It must match the library's type
             // library, or FindConnectionPoint finds no connection point.
-            Guid riid = new Guid(new byte[] { 70, 60, 44, 95, 249, 36, 209, 72, 144, 227, 137, 118, 238, 60, 180, 246 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pcp);
-            this.m_ConnectionPoint = pcp;
+            Guid riid = typeof(__Vertices).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -490,9 +475,7 @@ namespace ArcViewShapeFileDLL
                     this.Init();
                 }
                 __Vertices_SinkHelper pUnkSink = new __Vertices_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(pUnkSink, out num);
-                pUnkSink.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
                 pUnkSink.m_VerticeAddedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pUnkSink);
             }
@@ -512,9 +495,7 @@ namespace ArcViewShapeFileDLL
                     this.Init();
                 }
                 __Vertices_SinkHelper pUnkSink = new __Vertices_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(pUnkSink, out num);
-                pUnkSink.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
                 pUnkSink.m_VerticeReadDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pUnkSink);
             }
